@@ -68,9 +68,9 @@ namespace ArcGISApp1
             TextSymbol label = new TextSymbol();
             label.Color = Colors.Black;
 
-            label.FontWeight = FontWeight.Bold;
+            label.FontWeight = Esri.ArcGISRuntime.Symbology.FontWeight.Bold;
 
-            label.FontStyle = FontStyle.Italic;
+            label.FontStyle = Esri.ArcGISRuntime.Symbology.FontStyle.Italic;
 
             // 폰트
             label.FontFamily = "Ms Shell Dlg";
