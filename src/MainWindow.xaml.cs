@@ -1,12 +1,9 @@
 using Esri.ArcGISRuntime.Geometry;
 using Esri.ArcGISRuntime.Mapping;
 using Esri.ArcGISRuntime.UI;
-using SpatialReferences = Esri.ArcGISRuntime.Geometry.SpatialReferences;
 using System.Windows;
 using System.Windows.Media;
 using Esri.ArcGISRuntime.Symbology;
-using FontWeight = Esri.ArcGISRuntime.Symbology.FontWeight;
-using FontStyle = Esri.ArcGISRuntime.Symbology.FontStyle;
 
 
 namespace ArcGISApp1
